@@ -106,4 +106,161 @@ namespace AxMSTSCLib
 
     [ComVisible(false)]
     public delegate void IRemoteDesktopClientEvents_OnTouchPointerCursorMovedEventHandler(object sender, IRemoteDesktopClientEvents_OnTouchPointerCursorMovedEvent e);
+
+    public class IMsTscAxEvents_OnAutoReconnecting2Event
+    {
+        public int disconnectReason;
+        public bool networkAvailable;
+        public int attemptCount;
+        public int maxAttemptCount;
+    }
+
+    public class IMsTscAxEvents_OnAutoReconnectingEvent
+    {
+        public int disconnectReason;
+        public int attemptCount;
+        public int pArcContinueStatus;
+    }
+
+    public class IRemoteDesktopClientEvents_OnAdminMessageReceivedEvent
+    {
+        public string adminMessage;
+    }
+
+    public class IRemoteDesktopClientEvents_OnAutoReconnectingEvent
+    {
+        public int disconnectReason;
+        public int ExtendedDisconnectReason;
+        public string disconnectErrorMessage;
+        public bool networkAvailable;
+        public int attemptCount;
+        public int maxAttemptCount;
+    }
+
+    public class IMsTscAxEvents_OnChannelReceivedDataEvent
+    {
+        public string chanName;
+        public string data;
+    }
+
+    public class IMsTscAxEvents_OnConfirmCloseEvent
+    {
+        public bool pfAllowClose;
+    }
+
+    public class IMsTscAxEvents_OnDisconnectedEvent
+    {
+        public int discReason;
+    }
+
+    public class IRemoteDesktopClientEvents_OnDisconnectedEvent
+    {
+        public int disconnectReason;
+        public int ExtendedDisconnectReason;
+        public string disconnectErrorMessage;
+    }
+
+    public class IRemoteDesktopClientEvents_OnKeyCombinationPressedEvent
+    {
+        public int keyCombination;
+    }
+
+    public class IMsTscAxEvents_OnFatalErrorEvent
+    {
+        public int errorCode;
+    }
+
+    public class IMsTscAxEvents_OnFocusReleasedEvent
+    {
+        public int iDirection;
+    }
+
+    public class IMsTscAxEvents_OnLogonErrorEvent
+    {
+        public int lError;
+    }
+
+    public class IMsTscAxEvents_OnMouseInputModeChangedEvent
+    {
+        public bool fMouseModeRelative;
+    }
+
+    public class IRemoteDesktopClientEvents_OnNetworkStatusChangedEvent
+    {
+        public uint qualityLevel;
+        public int bandwidth;
+        public int rtt;
+    }
+
+    public class IMsTscAxEvents_OnNetworkStatusChangedEvent
+    {
+        public uint qualityLevel;
+        public int bandwidth;
+        public int rtt;
+    }
+
+    public class IMsTscAxEvents_OnReceivedTSPublicKeyEvent
+    {
+        public string publicKey;
+        public bool pfContinueLogon;
+    }
+
+    public class IRemoteDesktopClientEvents_OnRemoteDesktopSizeChangedEvent
+    {
+        public int width;
+        public int height;
+    }
+
+    public class IMsTscAxEvents_OnRemoteDesktopSizeChangeEvent
+    {
+        public int width;
+        public int height;
+    }
+
+    public class IMsTscAxEvents_OnRemoteProgramDisplayedEvent
+    {
+        public bool vbDisplayed;
+        public uint uDisplayInformation;
+    }
+
+    public class IMsTscAxEvents_OnRemoteProgramResultEvent
+    {
+        public string bstrRemoteProgram;
+        public int lError;
+        public bool vbIsExecutable;
+    }
+
+    public class IMsTscAxEvents_OnRemoteWindowDisplayedEvent
+    {
+        public bool vbDisplayed;
+        public System.IntPtr hwnd;
+        public int windowAttribute;
+    }
+
+    public class IRemoteDesktopClientEvents_OnStatusChangedEvent
+    {
+        public int statusCode;
+        public string statusMessage;
+    }
+
+    public class IMsTscAxEvents_OnServiceMessageReceivedEvent
+    {
+        public string serviceMessage;
+    }
+
+    public class IMsTscAxEvents_OnUserNameAcquiredEvent
+    {
+        public string bstrUserName;
+    }
+
+    public class IMsTscAxEvents_OnWarningEvent
+    {
+        public int warningCode;
+    }
+
+    public class IRemoteDesktopClientEvents_OnTouchPointerCursorMovedEvent
+    {
+        public int x;
+        public int y;
+    }
 }
